@@ -1,0 +1,11 @@
+using System;
+
+namespace BelvoTor
+{
+    public class BxUserException : Exception
+    {
+        public BxUserException(string text) : base(text)
+        {
+        }
+    }
+}

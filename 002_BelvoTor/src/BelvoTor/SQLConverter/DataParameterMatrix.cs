@@ -1,0 +1,8 @@
+namespace BelvoTor.SQLConverter
+{
+    public class DataParameterMatrix
+    {
+        public int position;
+        public string name;
+    }
+}
