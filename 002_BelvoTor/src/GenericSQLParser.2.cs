@@ -1,6 +1,3 @@
-namespace
-  RentelioCommon.Data
-{
   using Antlr.Runtime;
   using DictionaryEntry = global::System.Collections.DictionaryEntry;
 
@@ -1330,4 +1327,4 @@ public partial class GenericSQLParser : Parser {
 	[Conditional("ANTLR_TRACE")]
 	protected virtual void LeaveRule_functionNameParameterLess() {}
 }
-}
+

@@ -2,11 +2,10 @@ using System;
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using Stack 		= Antlr.Runtime.Collections.StackList;
+using Stack = System.Collections.Generic.Stack<object>;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
-using Common.Grammer;
 
 // $ANTLR 3.5.1 SQL.g3 2018-11-21 23:39:52
 

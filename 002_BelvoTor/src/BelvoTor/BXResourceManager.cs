@@ -47,9 +47,9 @@ namespace BelvoTor {
     private string RESOURCEFILESPATH {
       get {
         string execDir = Assembly.GetExecutingAssembly().CodeBase;
-        // CodeBase is a URI; dropping the scheme leaves a local path such as "C:/App/App.exe",
-        // whose directory plus a backslash becomes the base for resource file names.
-        if (execDir.StartsWith("file:///")) execDir = execDir.Substring("file:///".Length);
+        // CodeBase is a URI; its local path, such as C:\App\App.exe or /app/App.exe, gives the
+        // directory that, with a backslash, becomes the base for resource file names.
+        execDir = new Uri(execDir).LocalPath;
         string directoryName = Path.GetDirectoryName(execDir) + "\\";
         return directoryName;
       }

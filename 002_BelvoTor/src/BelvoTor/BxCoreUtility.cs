@@ -943,10 +943,8 @@ namespace BelvoTor
                 return "NULL";
             if (val is string)
                 return StringToSQLString((string)val);
-            // A short is widened to int here, so NULL_Short is not recognised as a sentinel and is
-            // written as a number.
             if (val is Int16)
-                return IntToSQLString((Int16)val);
+                return ShortToSQLString((Int16)val);
             if (val is int)
                 return IntToSQLString((int)val);
             if (val is long)
@@ -2791,7 +2789,7 @@ namespace BelvoTor
             {
                 return false;
             }
-            if (h > 23 || m > 60)
+            if (h > 23 || m > 59)
                 return false;
             else
                 return true;

@@ -75,14 +75,10 @@ namespace BelvoTor
         /// logging in a live mode
         /// </summary>
         protected bool myDoNotLog = false;
-        /// <summary>
-        /// The setter ignores the value and always turns logging off; it cannot be turned back on
-        /// here.
-        /// </summary>
         public bool DoNotLog
         {
             get { return myDoNotLog; }
-            set { myDoNotLog= true; }
+            set { myDoNotLog= value; }
         }
         bool myIsLoggerInitialized = false;
         /// <summary>

@@ -1,5 +1,3 @@
-namespace System.Data.Common
-{
 	using System;
 	using System.Diagnostics;
 	using Antlr.Runtime;
@@ -1340,4 +1338,4 @@ namespace System.Data.Common
 	[Conditional("ANTLR_TRACE")]
 	protected virtual void LeaveRule_quantifier() {}
 	}
-}
+

@@ -1,4 +1,3 @@
-namespace Altinn.App.Internal.SourceGeneration.Generated;
 
 using System;
 using System.Diagnostics;
