@@ -21,6 +21,9 @@ namespace BelvoTor.Example
             Console.WriteLine(BxCoreUtility.ConvertSQLToHANA(string.Join(" ", args), true, out parameters));
             foreach (DataParameterMatrix parameter in parameters)
                 Console.WriteLine("parameter " + parameter.position + ": " + parameter.name);
+            // A statement the grammar doesn't take is logged as a warning; ending the logging lets
+            // the program exit.
+            BxLoggingFacility.Me.ShutDown();
             return 0;
         }
     }

@@ -209,7 +209,7 @@ public partial class GenericSQLParser : Parser
     // $ANTLR start "statementList"
     // GenericSQL.g:418:1: statementList : statement ( SEMI statement )* EOF ;
     [GrammarRule("statementList")]
-    private void statementList()
+    public void statementList()
     {
         EnterRule_statementList();
         EnterRule("statementList", 2);

@@ -309,6 +309,7 @@ namespace BelvoTor
                 if (entry == null)
                 {
                     entry = AddNew(key, text);
+                    myIsModified = true;
                 }
 
                 string result = TransformTextFound(entry, text);
