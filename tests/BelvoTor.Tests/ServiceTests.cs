@@ -96,9 +96,17 @@ namespace BelvoTor.Tests
             string configHome = Path.Combine(myFolder, "config");
             File.WriteAllText(configHome, "");
             int pid = StartService(configHome);
-
-            Assert.True(WaitFor(() => EventLogText().Contains("BxServiceBrokerMain.Run")));
-            Assert.Contains("Started", EventLogText());
+            try
+            {
+                Assert.True(WaitFor(() => EventLogText().Contains("BxServiceBrokerMain.Run")));
+                Assert.Contains("Started", EventLogText());
+                Assert.True(WaitFor(() => EventLogText().Contains("Stopped")));
+            }
+            finally
+            {
+                // Under Mono the service's own Stop runs OnStop only; mono-service waits for a signal.
+                Process.Start("kill", pid.ToString()).WaitForExit();
+            }
             Assert.True(WaitFor(() => !IsRunning(pid)));
         }
     }
