@@ -117,47 +117,13 @@ namespace BelvoTor.Tests
             Assert.Equal("plain", TXStringEncoder.Decode("!VTC!plain"));
         }
 
-        /// <summary>
-        /// Puts a logging facility of the test in place of BxLoggingFacility.Me.
-        /// </summary>
-        private class FacilitySwap : BxLoggingFacility
-        {
-            public static BxLoggingFacility Replace(BxLoggingFacility facility)
-            {
-                BxLoggingFacility old = myInstance;
-                myInstance = facility;
-                return old;
-            }
-        }
-
-        private class CaptureLogger : BxLogHandlerBase
-        {
-            public readonly List<string> Lines = new List<string>();
-
-            protected override void DispatchLog(BxLogItem logItem)
-            {
-                lock (Lines)
-                {
-                    Lines.Add(logItem.Message);
-                }
-            }
-
-            protected override void DispatchLog(Queue<BxLogItem> logItems)
-            {
-                while (logItems.Count > 0)
-                {
-                    DispatchLog(logItems.Dequeue());
-                }
-            }
-        }
-
         [Fact]
         public void BottleneckIsReportedOnlyPastTheThreshold()
         {
             BxLoggingFacility facility = new BxLoggingFacility();
-            CaptureLogger capture = new CaptureLogger();
+            RecordingLogger capture = new RecordingLogger();
             facility.AddLoggerForEvent(EventLogEntryType.Information, capture);
-            BxLoggingFacility oldFacility = FacilitySwap.Replace(facility);
+            BxLoggingFacility oldFacility = FacilitySwap.Set(facility);
             bool oldUseDebugWriteLine = BxCoreUtility.UseDebugWriteLine;
             try
             {
@@ -174,23 +140,23 @@ namespace BelvoTor.Tests
                 }
 
                 Stopwatch wait = Stopwatch.StartNew();
-                while (capture.Lines.Count < 2 && wait.ElapsedMilliseconds < 10000)
+                while (capture.Items.Count < 2 && wait.ElapsedMilliseconds < 10000)
                 {
                     Thread.Sleep(10);
                 }
-                lock (capture.Lines)
+                lock (capture.Items)
                 {
-                    Assert.Equal(2, capture.Lines.Count);
-                    Assert.Matches("^Slow:PerformanceBD elapsed so far=\\d+ ms, checkpoint: half:", capture.Lines[0]);
-                    Match m = Regex.Match(capture.Lines[1], "^Slow:Performance Bottleneck Detected, Threshhold=0 Performed in (\\d+):query X:");
-                    Assert.True(m.Success, capture.Lines[1]);
-                    Assert.True(int.Parse(m.Groups[1].Value) >= 15, capture.Lines[1]);
+                    Assert.Equal(2, capture.Items.Count);
+                    Assert.Matches("^Slow:PerformanceBD elapsed so far=\\d+ ms, checkpoint: half:", capture.Items[0].Message);
+                    Match m = Regex.Match(capture.Items[1].Message, "^Slow:Performance Bottleneck Detected, Threshhold=0 Performed in (\\d+):query X:");
+                    Assert.True(m.Success, capture.Items[1].Message);
+                    Assert.True(int.Parse(m.Groups[1].Value) >= 15, capture.Items[1].Message);
                 }
             }
             finally
             {
                 BxCoreUtility.UseDebugWriteLine = oldUseDebugWriteLine;
-                FacilitySwap.Replace(oldFacility);
+                FacilitySwap.Set(oldFacility);
                 facility.ShutDown();
             }
         }

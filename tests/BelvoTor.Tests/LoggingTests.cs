@@ -20,19 +20,6 @@ namespace BelvoTor.Tests
         private const string Format = "{LEVEL}|{MESSAGE}";
 
         /// <summary>
-        /// Sets the shared BxLoggingFacility.Me and returns the one it replaces.
-        /// </summary>
-        private class FacilitySwap : BxLoggingFacility
-        {
-            public static BxLoggingFacility Set(BxLoggingFacility facility)
-            {
-                BxLoggingFacility previous = myInstance;
-                myInstance = facility;
-                return previous;
-            }
-        }
-
-        /// <summary>
         /// Shuts the facility down and waits for its handler threads, so nothing is written into
         /// the temporary folder after it is deleted.
         /// </summary>

@@ -77,21 +77,6 @@ namespace BelvoTor.Tests
                 ToHana("SELECT {d 2024-01-05 00:00:00}, {t 2024-01-05 07:08:09}, {ts 2024-01-05 07:08:09} FROM A"));
         }
 
-        private class RecordingLogger : BxLogHandlerBase
-        {
-            public readonly List<string> Messages = new List<string>();
-
-            protected override void DispatchLog(BxLogItem logItem)
-            {
-                lock (Messages) Messages.Add(logItem.Level + " " + logItem.Message);
-            }
-
-            protected override void DispatchLog(Queue<BxLogItem> logItems)
-            {
-                while (logItems.Count > 0) DispatchLog(logItems.Dequeue());
-            }
-        }
-
         [Fact]
         public void DebugTranslationWarnsOfSyntaxErrorsButStillTranslates()
         {
@@ -102,10 +87,10 @@ namespace BelvoTor.Tests
                 DataParameterMatrix[] parameters;
                 Assert.Equal("SELECT \"a\" FROM \"A\"", BxCoreUtility.ConvertSQLToHANA("SELECT a FROM A", true, out parameters));
                 Assert.Equal("SELECT FROM WHERE", BxCoreUtility.ConvertSQLToHANA("SELECT FROM WHERE", true, out parameters));
-                for (int i = 0; i < 50 && logger.Messages.Count == 0; i++) Thread.Sleep(100);
-                string message = Assert.Single(logger.Messages);
-                Assert.StartsWith("Warning ", message);
-                Assert.Contains("syntax errors in SQL: SELECT FROM WHERE", message);
+                for (int i = 0; i < 50 && logger.Items.Count == 0; i++) Thread.Sleep(100);
+                BxLogItem item = Assert.Single(logger.Items);
+                Assert.Equal(EventLogEntryType.Warning, item.Level);
+                Assert.Contains("syntax errors in SQL: SELECT FROM WHERE", item.Message);
             }
             finally
             {
