@@ -25,15 +25,23 @@ namespace BelvoTor.Tests
         /// </summary>
         private static void ShutDownAndWait(BxLoggingFacility facility)
         {
-            IDictionary<string, BxLogHandlerBase> handlers = (IDictionary<string, BxLogHandlerBase>)typeof(BxLoggingFacility)
-                .GetField("myLoggerCache", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(facility);
-            FieldInfo dispatch = typeof(BxLogHandlerBase).GetField("myDispatch", BindingFlags.NonPublic | BindingFlags.Instance);
-            List<Thread> threads = handlers.Values.Select(handler => (Thread)dispatch.GetValue(handler)).Where(thread => thread != null).ToList();
+            List<Thread> threads = LogThreads(facility);
             facility.ShutDown();
             foreach (Thread thread in threads)
             {
                 Assert.True(thread.Join(10000), "log thread did not end");
             }
+        }
+
+        /// <summary>
+        /// The running handler threads of the facility.
+        /// </summary>
+        private static List<Thread> LogThreads(BxLoggingFacility facility)
+        {
+            IDictionary<string, BxLogHandlerBase> handlers = (IDictionary<string, BxLogHandlerBase>)typeof(BxLoggingFacility)
+                .GetField("myLoggerCache", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(facility);
+            FieldInfo dispatch = typeof(BxLogHandlerBase).GetField("myDispatch", BindingFlags.NonPublic | BindingFlags.Instance);
+            return handlers.Values.Select(handler => (Thread)dispatch.GetValue(handler)).Where(thread => thread != null).ToList();
         }
 
         private static string NewTempFolder()
@@ -86,6 +94,41 @@ namespace BelvoTor.Tests
                 // early, at the BxCoreUtility method called).
                 string caller = nameof(LoggingTests) + "." + nameof(FileLogging_LetsEachLevelThrough_AndDoNotLogSwitchesOffAndOn) + "(";
                 Assert.All(File.ReadAllLines(Directory.GetFiles(folder, "Debug-*.log").Single()), line => Assert.Contains(caller, line));
+            }
+            finally
+            {
+                FacilitySwap.Set(previous);
+                ShutDownAndWait(facility);
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void HandlerStartedByAThreadThatHasEnded_IsStartedAgainByTheNextMessage()
+        {
+            string folder = NewTempFolder();
+            BxLoggingFacility facility = new BxLoggingFacility();
+            BxLoggingFacility previous = FacilitySwap.Set(facility);
+            try
+            {
+                Thread worker = new Thread(() =>
+                {
+                    facility.InitLoggerForFileLogging(folder, "Worker", Format, BxLoggingFacility.LogLevelSettingsEnum.ErrorsOnly);
+                    facility.LogError("from the worker");
+                });
+                worker.Start();
+                worker.Join();
+                // The handler's thread ends with the worker that started it.
+                foreach (Thread thread in LogThreads(facility))
+                {
+                    Assert.True(thread.Join(10000), "log thread did not end");
+                }
+                facility.LogError("after the worker");
+                ShutDownAndWait(facility);
+
+                string file = Path.Combine(folder, "Worker-" + DateTime.Now.ToString("yyyyMMdd") + ".log");
+                Assert.Equal(new[] { "Error|from the worker", "Error|Abnormal termination, log thread shuts down automatically", "Error|after the worker" },
+                    File.ReadAllLines(file));
             }
             finally
             {

@@ -129,6 +129,20 @@ namespace BelvoTor.Tests
         }
 
         [Fact]
+        public void TextWithPlaceholders_IsFoundText_InEnglishAndOtherCultures()
+        {
+            WithHandler(new RecordingLogTextHandler(), () =>
+            {
+                // F has the text and T does not, so F's text comes back, not T's not-found marker.
+                foreach (string culture in new[] { "en-US", "fr-FR" })
+                {
+                    Thread.CurrentThread.CurrentUICulture = new CultureInfo(culture);
+                    Assert.Equal("Invalid month number: {0}", BxResourceManagerSet.Me.GetLocalizedString("InvalidMonthNumberFormat"));
+                }
+            });
+        }
+
+        [Fact]
         public void SetWithoutManagers_UsesTheCallersCaptions()
         {
             RecordingLogTextHandler log = new RecordingLogTextHandler();

@@ -224,6 +224,7 @@ namespace BelvoTor.Tests
             Assert.True(ten.AddMinutes(-20).IsNull());
             Assert.Equal(new BxTime(23, 50), ten.SubMinutes(20));
             Assert.Equal(new BxTime(1, 40), new BxTime(1430).AddMinutes(-770));
+            Assert.Equal(new BxTime(0, 10), new BxTime(23, 50).AddMinutes(20));
             Assert.Equal(180, BxTime.GetDifferenceInMinutes(new BxTime(22, 0), new BxTime(1, 0)));
             Assert.Equal(new BxTime(21, 0), new BxTime(22, 0) - new BxTime(1, 0));
             Assert.Equal(new BxTime(3, 0), new BxTime(1, 0) - new BxTime(22, 0));

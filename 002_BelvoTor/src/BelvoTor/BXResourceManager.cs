@@ -282,6 +282,8 @@ namespace BelvoTor {
 
     private bool myDebugging;
     public static bool NeedsResourceLogging = false;
+    // "{key}", or in debug mode "(type:key: {key})", as BxResourceManager returns a missing key.
+    private const string NotFoundMarkerPattern = @"^(\([^:]*:[^:]*: )?\{[^{}]*\}\)?$";
 
     public bool Debugging {
       get { return myDebugging; }
@@ -304,9 +306,9 @@ namespace BelvoTor {
         if (rs != null) {
           rt = rs.GetString(key);
           // Text wrapped in braces is the not-found marker from a manager, so the search moves on
-          // to the next manager; if none has the key, the last marker is returned, not null.
-          if (rt != null && (!rt.Contains("{")
-                                    || !rt.Contains("}"))) {
+          // to the next manager; if none has the key, the last marker is returned, not null. A
+          // text that only contains braces, such as a format placeholder, is found text.
+          if (rt != null && !Regex.IsMatch(rt, NotFoundMarkerPattern)) {
             break;
           }
         }
@@ -318,8 +320,7 @@ namespace BelvoTor {
       string rt = null;
       foreach (ResourceManager rm in myResourceManagerList) {
         rt = rm.GetString(key);
-        if (rt != null && (!rt.Contains("{")
-                                   || !rt.Contains("}"))) {
+        if (rt != null && !Regex.IsMatch(rt, NotFoundMarkerPattern)) {
           break;
         }
       }

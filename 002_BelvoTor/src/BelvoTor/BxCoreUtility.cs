@@ -54,7 +54,7 @@ namespace BelvoTor
         public const string BxDSExtProps_DB_LINK = "BXDBLINK";
         public const string BxDSExtProps_ST_NONE = "BXSTNONE";
         public const string BxDSExtProps_ST_ADDRESS = "BXSTADDRESS";
-        public const string BxDSExtProps_ST_LINK = "BXLINK";
+        public const string BxDSExtProps_ST_LINK = "BXSTLINK";
         public const string BxDSExtProps_ST_PHONE = "BXSTPHONE";
         public const string BxDSExtProps_ST_RATE = "BXSTRATE";
         public const string BxDSExtProps_ST_SUM = "BXSTSUM";

@@ -113,6 +113,7 @@ namespace BelvoTor
         {
             foreach (List<BxLogHandlerBase> list in myLoggingChains.Values)
                 list.Clear();
+            ShutDown();
             myLoggerCache.Clear();
         }
 
@@ -141,7 +142,7 @@ namespace BelvoTor
 		public void InitLoggerForWindowsEventLogging(string applicationName,
 							LogLevelSettingsEnum logLevel)
 		{
-			// Replaces all existing loggers; the cleared ones are not shut down here.
+			// Replaces all existing loggers; the cleared ones are shut down.
 			ClearLoggingChains();
 
 			BxWindowsEventLogger wel = new BxWindowsEventLogger(applicationName);
@@ -393,6 +394,13 @@ namespace BelvoTor
 
             lock (myQueue)
             {
+                // The dispatcher ended with the thread that started it, so it is started again
+                // from this one.
+                if (myDispatch == null)
+                {
+                    this.myAlive = false;
+                    Start();
+                }
                 myQueue.Enqueue(logItem);
             }
             // Wakes the writer waiting on the queue so the item is written without the one-second

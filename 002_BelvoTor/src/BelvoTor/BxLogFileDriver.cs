@@ -97,19 +97,25 @@ namespace BelvoTor
 
             if (myStream != null)
             {
-                BxLogItem logItem;
-                while (logItems.Count > 0)
+                try
                 {
-                    logItem = logItems.Dequeue();
+                    BxLogItem logItem;
+                    while (logItems.Count > 0)
+                    {
+                        logItem = logItems.Dequeue();
 
-                if (logItem != null)
-                    myStream.WriteLine(myLogFormat.Replace("{TIME}", logItem.Time.ToString()).
-                        Replace("{LEVEL}", logItem.Level.ToString()).
-                                Replace("{MESSAGE}", logItem.Message));
+                    if (logItem != null)
+                        myStream.WriteLine(myLogFormat.Replace("{TIME}", logItem.Time.ToString()).
+                            Replace("{LEVEL}", logItem.Level.ToString()).
+                                    Replace("{MESSAGE}", logItem.Message));
 
+                    }
+                    myStream.Flush(); 
                 }
-                myStream.Flush(); 
-                myStream.Close();
+                finally
+                {
+                    myStream.Close();
+                }
             }
         }
         protected override void OnStart()

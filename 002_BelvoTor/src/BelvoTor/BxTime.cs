@@ -111,7 +111,7 @@ namespace BelvoTor
             total = total + minutes;
 
             if (total < 0) return new BxTime();
-            else return new BxTime(total/60, total%60);
+            else return new BxTime((total/60)%24, total%60);
         }
 
         public BxTime SubMinutes(int minutes)

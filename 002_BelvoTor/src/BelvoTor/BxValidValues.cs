@@ -427,7 +427,7 @@ namespace BelvoTor
             {
                 if (fi.IsStatic) // EnumProperty is a static field.
                 {
-                    int v = (int) fi.GetValue(null);
+                    int v = Convert.ToInt32(fi.GetValue(null));
                     String key = fi.Name;
                     Add(v, key);
                 }
