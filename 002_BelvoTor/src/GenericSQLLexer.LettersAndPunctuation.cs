@@ -13,7 +13,6 @@ using System.Diagnostics;
 using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
 
-using DebugException = System.Exception;
 	using System.CodeDom.Compiler;
 public partial class GenericSQLLexer : Lexer
 {

@@ -634,7 +634,7 @@ public partial class GenericSQLParser : Parser {
     	    {
     	        alt11 = 1;
     	    }
-    	    else if (((LA11_0 >= ASCII && LA11_0 <= AVG) || (LA11_0 >= CAST && LA11_0 <= CHAR) || LA11_0 == COUNT || LA11_0 == CURRENT_SCHEMA || LA11_0 == 45 || LA11_0 == 49 || (LA11_0 >= ISNULL && LA11_0 <= Integer) || LA11_0 == LCASE || (LA11_0 >= LEFT && LA11_0 <= LENGTH) || (LA11_0 >= LOCATE && LA11_0 <= LREF) || LA11_0 == LTRIM || (LA11_0 >= MAX && LA11_0 <= MINUS) || LA11_0 == OVER || (LA11_0 >= PLUS && LA11_0 <= PlaceHolder) || (LA11_0 >= QUESTION && LA11_0 <= QuotedIdentifier) || (LA11_0 >= REPLACE && LA11_0 <= RIGHT) || (LA11_0 >= ROW_NUMBER && LA11_0 <= RPAD) || LA11_0 == RTRIM || (LA11_0 >= SUBSTRING && LA11_0 <= String) || (LA11_0 >= TRIM && LA11_0 <= TRUE) || LA11_0 == UCASE || LA11_0 == UPPER || LA11_0 == YEAR || (LA11_0 >= T__169 && LA11_0 <= T__171)))
+    	    else if (((LA11_0 >= ASCII && LA11_0 <= AVG) || (LA11_0 >= CAST && LA11_0 <= CHAR) || LA11_0 == COUNT || LA11_0 == CURRENT_SCHEMA || LA11_0 == FALSE || LA11_0 == Float || (LA11_0 >= ISNULL && LA11_0 <= Integer) || LA11_0 == LCASE || (LA11_0 >= LEFT && LA11_0 <= LENGTH) || (LA11_0 >= LOCATE && LA11_0 <= LREF) || LA11_0 == LTRIM || (LA11_0 >= MAX && LA11_0 <= MINUS) || LA11_0 == OVER || (LA11_0 >= PLUS && LA11_0 <= PlaceHolder) || (LA11_0 >= QUESTION && LA11_0 <= QuotedIdentifier) || (LA11_0 >= REPLACE && LA11_0 <= RIGHT) || (LA11_0 >= ROW_NUMBER && LA11_0 <= RPAD) || LA11_0 == RTRIM || (LA11_0 >= SUBSTRING && LA11_0 <= String) || (LA11_0 >= TRIM && LA11_0 <= TRUE) || LA11_0 == UCASE || LA11_0 == UPPER || LA11_0 == YEAR || (LA11_0 >= T__169 && LA11_0 <= T__171)))
     	    {
     	        alt11 = 2;
     	    }
@@ -879,7 +879,7 @@ public partial class GenericSQLParser : Parser {
     	            	// The optional alias is entered when the next token is either an
     	            	// Identifier or token type 8; a bare Identifier after the expression is
     	            	// read as the alias, so the AS keyword is optional.
-    	            	if ((LA13_0 == Identifier || LA13_0 == 8))
+    	            	if ((LA13_0 == Identifier || LA13_0 == AS))
     	            	{
     	            	    alt13 = 1;
     	            	}
@@ -896,7 +896,7 @@ public partial class GenericSQLParser : Parser {
 
     	            	        	// Token type 8 is consumed only when present; with alias next,
     	            	        	// "expr x" and "expr 8-token x" both yield an alias.
-    	            	        	if ((LA12_0 == 8))
+    	            	        	if ((LA12_0 == AS))
     	            	        	{
     	            	        	    alt12 = 1;
     	            	        	}
@@ -959,7 +959,7 @@ public partial class GenericSQLParser : Parser {
 
     	            	// The same alias rule applies after a function call, so a function item
     	            	// can be aliased like an expression item.
-    	            	if ((LA15_0 == Identifier || LA15_0 == 8))
+    	            	if ((LA15_0 == Identifier || LA15_0 == AS))
     	            	{
     	            	    alt15 = 1;
     	            	}
@@ -974,7 +974,7 @@ public partial class GenericSQLParser : Parser {
     	            	        	try { DebugEnterDecision(14, decisionCanBacktrack[14]);
     	            	        	int LA14_0 = input.LA(1);
 
-    	            	        	if ((LA14_0 == 8))
+    	            	        	if ((LA14_0 == AS))
     	            	        	{
     	            	        	    alt14 = 1;
     	            	        	}
@@ -1167,7 +1167,7 @@ public partial class GenericSQLParser : Parser {
 
     	            	// If the next token cannot start an expression, the argument list is
     	            	// skipped, so a call with empty parentheses such as COUNT() is accepted.
-    	            	if (((LA18_0 >= ASCII && LA18_0 <= AVG) || (LA18_0 >= CAST && LA18_0 <= CHAR) || LA18_0 == COUNT || LA18_0 == CURRENT_SCHEMA || LA18_0 == 45 || LA18_0 == 49 || (LA18_0 >= ISNULL && LA18_0 <= Integer) || LA18_0 == LCASE || (LA18_0 >= LEFT && LA18_0 <= LENGTH) || (LA18_0 >= LOCATE && LA18_0 <= LREF) || LA18_0 == LTRIM || (LA18_0 >= MAX && LA18_0 <= MINUS) || LA18_0 == OVER || (LA18_0 >= PLUS && LA18_0 <= PlaceHolder) || (LA18_0 >= QUESTION && LA18_0 <= QuotedIdentifier) || (LA18_0 >= REPLACE && LA18_0 <= RIGHT) || (LA18_0 >= ROW_NUMBER && LA18_0 <= RPAD) || LA18_0 == RTRIM || (LA18_0 >= SUBSTRING && LA18_0 <= String) || (LA18_0 >= TRIM && LA18_0 <= TRUE) || LA18_0 == UCASE || LA18_0 == UPPER || LA18_0 == YEAR || (LA18_0 >= T__169 && LA18_0 <= T__171)))
+    	            	if (((LA18_0 >= ASCII && LA18_0 <= AVG) || (LA18_0 >= CAST && LA18_0 <= CHAR) || LA18_0 == COUNT || LA18_0 == CURRENT_SCHEMA || LA18_0 == FALSE || LA18_0 == Float || (LA18_0 >= ISNULL && LA18_0 <= Integer) || LA18_0 == LCASE || (LA18_0 >= LEFT && LA18_0 <= LENGTH) || (LA18_0 >= LOCATE && LA18_0 <= LREF) || LA18_0 == LTRIM || (LA18_0 >= MAX && LA18_0 <= MINUS) || LA18_0 == OVER || (LA18_0 >= PLUS && LA18_0 <= PlaceHolder) || (LA18_0 >= QUESTION && LA18_0 <= QuotedIdentifier) || (LA18_0 >= REPLACE && LA18_0 <= RIGHT) || (LA18_0 >= ROW_NUMBER && LA18_0 <= RPAD) || LA18_0 == RTRIM || (LA18_0 >= SUBSTRING && LA18_0 <= String) || (LA18_0 >= TRIM && LA18_0 <= TRUE) || LA18_0 == UCASE || LA18_0 == UPPER || LA18_0 == YEAR || (LA18_0 >= T__169 && LA18_0 <= T__171)))
     	            	{
     	            	    alt18 = 1;
     	            	}

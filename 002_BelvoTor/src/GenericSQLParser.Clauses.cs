@@ -249,7 +249,7 @@ public partial class GenericSQLParser : Parser
 
     	        // Token type 8 is the one matched below with the AS follow set. Seeing it commits
     	        // to the alias branch at once, so AS must always be followed by an alias.
-    	        if ((LA62_1 == 8))
+    	        if ((LA62_1 == AS))
     	        {
     	            alt62 = 1;
     	        }
@@ -265,7 +265,7 @@ public partial class GenericSQLParser : Parser
     	            // clause, a closing parenthesis, WITH and the other listed types. Otherwise
     	            // the Identifier is left for the caller. Widening or narrowing this set
     	            // changes which trailing identifiers count as aliases.
-    	            if ((LA62_3 == -1 || LA62_3 == COMMA || LA62_3 == FOR || LA62_3 == GROUP || LA62_3 == HAVING || LA62_3 == INNER || LA62_3 == Identifier || LA62_3 == JOIN || LA62_3 == LEFT || LA62_3 == LIMIT || LA62_3 == NATURAL || (LA62_3 >= ORDER && LA62_3 <= OUTER) || LA62_3 == RIGHT || LA62_3 == RPAREN || LA62_3 == 130 || (LA62_3 >= WHERE && LA62_3 <= WITH)))
+    	            if ((LA62_3 == EOF || LA62_3 == COMMA || LA62_3 == FOR || LA62_3 == GROUP || LA62_3 == HAVING || LA62_3 == INNER || LA62_3 == Identifier || LA62_3 == JOIN || LA62_3 == LEFT || LA62_3 == LIMIT || LA62_3 == NATURAL || (LA62_3 >= ORDER && LA62_3 <= OUTER) || LA62_3 == RIGHT || LA62_3 == RPAREN || LA62_3 == SEMI || (LA62_3 >= WHERE && LA62_3 <= WITH)))
     	            {
     	                alt62 = 1;
     	            }
@@ -289,7 +289,7 @@ public partial class GenericSQLParser : Parser
     	            	{
     	            	    int LA63_1 = input.LA(1);
 
-    	            	    if ((LA63_1 == 8))
+    	            	    if ((LA63_1 == AS))
     	            	    {
     	            	        alt63 = 1;
     	            	    }
@@ -1234,7 +1234,7 @@ public partial class GenericSQLParser : Parser
     	    	    // The sort direction is optional. Token type 9 or DESC is consumed as the
     	    	    // direction, and with any other token the item ends after the column
     	    	    // reference.
-    	    	    if ((LA70_1 == 9 || LA70_1 == DESC))
+    	    	    if ((LA70_1 == ASC || LA70_1 == DESC))
     	    	    {
     	    	        alt70 = 1;
     	    	    }
@@ -1443,7 +1443,7 @@ public partial class GenericSQLParser : Parser
     	    	    	    // Token type 6 or OR continues the list. Both connectives are accepted
     	    	    	    // the same way at one level, so this rule records no precedence
     	    	    	    // between AND and OR.
-    	    	    	    if ((LA71_1 == 6 || LA71_1 == OR))
+    	    	    	    if ((LA71_1 == AND || LA71_1 == OR))
     	    	    	    {
     	    	    	        alt71 = 1;
     	    	    	    }

@@ -841,7 +841,7 @@
 				{
 					alt32 = 1;
 				}
-				else if (((LA32_2 >= ASCII && LA32_2 <= AVG) || (LA32_2 >= CAST && LA32_2 <= CHAR) || LA32_2 == 24 || LA32_2 == 26 || LA32_2 == 45 || LA32_2 == 49 || (LA32_2 >= ISNULL && LA32_2 <= Integer) || LA32_2 == LCASE || (LA32_2 >= LEFT && LA32_2 <= LENGTH) || (LA32_2 >= LOCATE && LA32_2 <= LREF) || LA32_2 == LTRIM || (LA32_2 >= MAX && LA32_2 <= MINUS) || LA32_2 == OVER || (LA32_2 >= PLUS && LA32_2 <= PlaceHolder) || (LA32_2 >= QUESTION && LA32_2 <= QuotedIdentifier) || (LA32_2 >= REPLACE && LA32_2 <= RIGHT) || (LA32_2 >= ROW_NUMBER && LA32_2 <= RPAD) || LA32_2 == RTRIM || (LA32_2 >= SUBSTRING && LA32_2 <= String) || (LA32_2 >= TRIM && LA32_2 <= TRUE) || LA32_2 == 148 || LA32_2 == 153 || LA32_2 == 167 || (LA32_2 >= T__169 && LA32_2 <= T__171)))
+				else if (((LA32_2 >= ASCII && LA32_2 <= AVG) || (LA32_2 >= CAST && LA32_2 <= CHAR) || LA32_2 == COUNT || LA32_2 == CURRENT_SCHEMA || LA32_2 == FALSE || LA32_2 == Float || (LA32_2 >= ISNULL && LA32_2 <= Integer) || LA32_2 == LCASE || (LA32_2 >= LEFT && LA32_2 <= LENGTH) || (LA32_2 >= LOCATE && LA32_2 <= LREF) || LA32_2 == LTRIM || (LA32_2 >= MAX && LA32_2 <= MINUS) || LA32_2 == OVER || (LA32_2 >= PLUS && LA32_2 <= PlaceHolder) || (LA32_2 >= QUESTION && LA32_2 <= QuotedIdentifier) || (LA32_2 >= REPLACE && LA32_2 <= RIGHT) || (LA32_2 >= ROW_NUMBER && LA32_2 <= RPAD) || LA32_2 == RTRIM || (LA32_2 >= SUBSTRING && LA32_2 <= String) || (LA32_2 >= TRIM && LA32_2 <= TRUE) || LA32_2 == UCASE || LA32_2 == UPPER || LA32_2 == YEAR || (LA32_2 >= T__169 && LA32_2 <= T__171)))
 				{
 					alt32 = 2;
 				}

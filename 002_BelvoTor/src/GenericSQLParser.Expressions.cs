@@ -399,7 +399,7 @@ public partial class GenericSQLParser : Parser {
                     if ( (LA24_1 == Float || LA24_1 == Integer) ) {
                         alt24 = 1;
                     }
-                    else if ( ((LA24_1 >= ASCII && LA24_1 <= AVG) || (LA24_1 >= CAST && LA24_1 <= CHAR) || LA24_1 == 24 || LA24_1 == 26 || (LA24_1 >= ISNULL && LA24_1 <= Identifier) || LA24_1 == LCASE || (LA24_1 >= LEFT && LA24_1 <= LENGTH) || (LA24_1 >= LOCATE && LA24_1 <= LREF) || LA24_1 == LTRIM || (LA24_1 >= MAX && LA24_1 <= MIN) || LA24_1 == 107 || LA24_1 == QuotedIdentifier || (LA24_1 >= REPLACE && LA24_1 <= RIGHT) || (LA24_1 >= ROW_NUMBER && LA24_1 <= RPAD) || LA24_1 == RTRIM || (LA24_1 >= SUBSTRING && LA24_1 <= SUM) || LA24_1 == 144 || LA24_1 == 148 || LA24_1 == 153 || LA24_1 == YEAR) ) {
+                    else if ( ((LA24_1 >= ASCII && LA24_1 <= AVG) || (LA24_1 >= CAST && LA24_1 <= CHAR) || LA24_1 == COUNT || LA24_1 == CURRENT_SCHEMA || (LA24_1 >= ISNULL && LA24_1 <= Identifier) || LA24_1 == LCASE || (LA24_1 >= LEFT && LA24_1 <= LENGTH) || (LA24_1 >= LOCATE && LA24_1 <= LREF) || LA24_1 == LTRIM || (LA24_1 >= MAX && LA24_1 <= MIN) || LA24_1 == OVER || LA24_1 == QuotedIdentifier || (LA24_1 >= REPLACE && LA24_1 <= RIGHT) || (LA24_1 >= ROW_NUMBER && LA24_1 <= RPAD) || LA24_1 == RTRIM || (LA24_1 >= SUBSTRING && LA24_1 <= SUM) || LA24_1 == TRIM || LA24_1 == UCASE || LA24_1 == UPPER || LA24_1 == YEAR) ) {
                         alt24 = 2;
                     }
                     else {
@@ -553,7 +553,7 @@ public partial class GenericSQLParser : Parser {
             	                    throw nvae_d23s6;
             	                }
             	            }
-            	            else if ( (LA23_2 == TokenTypes.EndOfFile || (LA23_2 >= 5 && LA23_2 <= 8) || LA23_2 == 13 || LA23_2 == COMMA || LA23_2 == DIVIDE || LA23_2 == 41 || (LA23_2 >= FOR && LA23_2 <= FROM) || (LA23_2 >= GROUP && LA23_2 <= GTE) || LA23_2 == HAVING || (LA23_2 >= IN && LA23_2 <= INNER) || (LA23_2 >= INTO && LA23_2 <= IS) || LA23_2 == Identifier || LA23_2 == 68 || LA23_2 == LEFT || (LA23_2 >= LIKE && LA23_2 <= LIMIT) || (LA23_2 >= LT && LA23_2 <= LTE) || LA23_2 == MINUS || (LA23_2 >= NATURAL && LA23_2 <= NEQ2) || LA23_2 == 97 || LA23_2 == 101 || (LA23_2 >= OR && LA23_2 <= OUTER) || LA23_2 == PLUS || LA23_2 == RIGHT || LA23_2 == RPAREN || LA23_2 == 130 || (LA23_2 >= SOME && LA23_2 <= STAR) || LA23_2 == WHERE) ) {
+            	            else if ( (LA23_2 == TokenTypes.EndOfFile || (LA23_2 >= ALL && LA23_2 <= AS) || LA23_2 == BETWEEN || LA23_2 == COMMA || LA23_2 == DIVIDE || LA23_2 == EQ || (LA23_2 >= FOR && LA23_2 <= FROM) || (LA23_2 >= GROUP && LA23_2 <= GTE) || LA23_2 == HAVING || (LA23_2 >= IN && LA23_2 <= INNER) || (LA23_2 >= INTO && LA23_2 <= IS) || LA23_2 == Identifier || LA23_2 == JOIN || LA23_2 == LEFT || (LA23_2 >= LIKE && LA23_2 <= LIMIT) || (LA23_2 >= LT && LA23_2 <= LTE) || LA23_2 == MINUS || (LA23_2 >= NATURAL && LA23_2 <= NEQ2) || LA23_2 == NOT || LA23_2 == OFFSET || (LA23_2 >= OR && LA23_2 <= OUTER) || LA23_2 == PLUS || LA23_2 == RIGHT || LA23_2 == RPAREN || LA23_2 == SEMI || (LA23_2 >= SOME && LA23_2 <= STAR) || LA23_2 == WHERE) ) {
             	                alt23 = 1;
             	            }
             	            else {

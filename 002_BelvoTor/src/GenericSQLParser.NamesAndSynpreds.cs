@@ -30,9 +30,9 @@ public partial class GenericSQLParser : Parser
     		    int LA4_2 = input.LA(2);
 
     		    // A name followed by any token that can come after a table reference, or by end of
-    		    // input (-1), means an unqualified table name. Any other token except DOT falls
+    		    // input (EOF), means an unqualified table name. Any other token except DOT falls
     		    // through to the no-viable-alternative error below.
-    		    if ( (LA4_2 == -1 || LA4_2 == 8 || LA4_2 == COMMA || (LA4_2 >= FOR && LA4_2 <= FROM) || LA4_2 == GROUP || LA4_2 == HAVING || LA4_2 == INNER || LA4_2 == Identifier || LA4_2 == 68 || LA4_2 == 73 || LA4_2 == LIMIT || LA4_2 == 81 || LA4_2 == NATURAL || (LA4_2 >= ORDER && LA4_2 <= OUTER) || LA4_2 == 119 || LA4_2 == RPAREN || (LA4_2 >= SEMI && LA4_2 <= SET) || LA4_2 == VALUES || (LA4_2 >= WHERE && LA4_2 <= WITH)) )
+    		    if ( (LA4_2 == EOF || LA4_2 == AS || LA4_2 == COMMA || (LA4_2 >= FOR && LA4_2 <= FROM) || LA4_2 == GROUP || LA4_2 == HAVING || LA4_2 == INNER || LA4_2 == Identifier || LA4_2 == JOIN || LA4_2 == LEFT || LA4_2 == LIMIT || LA4_2 == LPAREN || LA4_2 == NATURAL || (LA4_2 >= ORDER && LA4_2 <= OUTER) || LA4_2 == RIGHT || LA4_2 == RPAREN || (LA4_2 >= SEMI && LA4_2 <= SET) || LA4_2 == VALUES || (LA4_2 >= WHERE && LA4_2 <= WITH)) )
     		    {
     		        alt4 = 1;
     		    }
@@ -306,9 +306,9 @@ public partial class GenericSQLParser : Parser
     	        int LA6_2 = input.LA(2);
 
     	        // Identifier followed by one of the tokens that may follow a column, or by end of
-    	        // input (-1), is a bare column name. Identifier followed by DOT is
+    	        // input (EOF), is a bare column name. Identifier followed by DOT is
     	        // alias-qualified.
-    	        if ( (LA6_2 == -1 || (LA6_2 >= 5 && LA6_2 <= 9) || LA6_2 == 13 || LA6_2 == COMMA || LA6_2 == 31 || LA6_2 == 33 || LA6_2 == 41 || (LA6_2 >= FOR && LA6_2 <= FROM) || (LA6_2 >= GROUP && LA6_2 <= GTE) || LA6_2 == HAVING || (LA6_2 >= IN && LA6_2 <= INNER) || (LA6_2 >= INTO && LA6_2 <= IS) || LA6_2 == Identifier || LA6_2 == 68 || LA6_2 == 73 || (LA6_2 >= LIKE && LA6_2 <= LIMIT) || (LA6_2 >= LT && LA6_2 <= LTE) || LA6_2 == MINUS || (LA6_2 >= NATURAL && LA6_2 <= NEQ2) || LA6_2 == 97 || LA6_2 == 101 || (LA6_2 >= OR && LA6_2 <= OUTER) || LA6_2 == 110 || LA6_2 == 119 || (LA6_2 >= RPAREN && LA6_2 <= RREF) || LA6_2 == SEMI || (LA6_2 >= SOME && LA6_2 <= STAR) || LA6_2 == WHERE) )
+    	        if ( (LA6_2 == EOF || (LA6_2 >= ALL && LA6_2 <= ASC) || LA6_2 == BETWEEN || LA6_2 == COMMA || LA6_2 == DESC || LA6_2 == DIVIDE || LA6_2 == EQ || (LA6_2 >= FOR && LA6_2 <= FROM) || (LA6_2 >= GROUP && LA6_2 <= GTE) || LA6_2 == HAVING || (LA6_2 >= IN && LA6_2 <= INNER) || (LA6_2 >= INTO && LA6_2 <= IS) || LA6_2 == Identifier || LA6_2 == JOIN || LA6_2 == LEFT || (LA6_2 >= LIKE && LA6_2 <= LIMIT) || (LA6_2 >= LT && LA6_2 <= LTE) || LA6_2 == MINUS || (LA6_2 >= NATURAL && LA6_2 <= NEQ2) || LA6_2 == NOT || LA6_2 == OFFSET || (LA6_2 >= OR && LA6_2 <= OUTER) || LA6_2 == PLUS || LA6_2 == RIGHT || (LA6_2 >= RPAREN && LA6_2 <= RREF) || LA6_2 == SEMI || (LA6_2 >= SOME && LA6_2 <= STAR) || LA6_2 == WHERE) )
     	        {
     	            alt6 = 1;
     	        }
@@ -856,7 +856,7 @@ public partial class GenericSQLParser : Parser
     			    // expression alone.
     			    int LA13_1 = input.LA(1);
 
-    			    if ( (LA13_1 == Identifier || LA13_1 == 8) )
+    			    if ( (LA13_1 == Identifier || LA13_1 == AS) )
     			    {
     			        alt13 = 1;
     			    }
@@ -884,7 +884,7 @@ public partial class GenericSQLParser : Parser
     			        		    // Token 8 is matched as AS before the alias. An alias with no
     			        		    // AS also passes through this branch, going straight to
     			        		    // alias().
-    			        		    if ( (LA12_1 == 8) )
+    			        		    if ( (LA12_1 == AS) )
     			        		    {
     			        		        alt12 = 1;
     			        		    }
