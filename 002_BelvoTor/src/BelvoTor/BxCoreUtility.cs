@@ -297,20 +297,20 @@ namespace BelvoTor
         public static string ExtractExceptionMessage(Exception e, int maxInnerExceptionDepth)
         {
             if (e == null) return null;
-            Exception i = e;
-            string s = "";
-            int j = 0;
+            Exception current = e;
+            string message = "";
+            int depth = 0;
             do
             {
                 // Messages are joined with a newline, down to maxInnerExceptionDepth levels. The
                 // outer exception always counts as one level, even when the depth is 0.
-                if (!IsEmpty(s)) s += System.Environment.NewLine;
-                s += i.Message.Replace("\n", Environment.NewLine);
-                i = i.InnerException;
-                j++;
-            } while ((i != null) && (j < maxInnerExceptionDepth));
+                if (!IsEmpty(message)) message += System.Environment.NewLine;
+                message += current.Message.Replace("\n", Environment.NewLine);
+                current = current.InnerException;
+                depth++;
+            } while ((current != null) && (depth < maxInnerExceptionDepth));
 
-            return s;
+            return message;
         }
 
         public static int ColorToInt32(System.Drawing.Color c)
@@ -320,7 +320,7 @@ namespace BelvoTor
             Int32 result = c.R;
             result = result + (256 * c.G);
             result = result + (65536 * c.B);
-            return Convert.ToInt32(result);
+            return result;
         }
 
         public static string DoubleToStringStripZeros(double newValue)
@@ -331,11 +331,10 @@ namespace BelvoTor
             // "2.500000" and then "2.5".
             int intNewValue = (int)newValue;
             if (newValue == intNewValue)
-                return IntToString((int)newValue);
+                return IntToString(intNewValue);
             // NFI only sets the number decimal separator. The currency separator it trims here is
             // the default one that NumberFormatInfo starts with.
-            string s = DoubleToString(newValue).TrimEnd("0".ToCharArray()).TrimEnd(NFI.CurrencyDecimalSeparator.ToCharArray());
-            return s;
+            return DoubleToString(newValue).TrimEnd("0".ToCharArray()).TrimEnd(NFI.CurrencyDecimalSeparator.ToCharArray());
         }
 
         public static string DecimalToString(decimal newValue)
@@ -1023,9 +1022,9 @@ namespace BelvoTor
             if (val is string)
                 return DecimalParse((string)val);
             if (val is int)
-                return (decimal)(int)val;
+                return (int)val;
             if (val is long)
-                return (decimal)(long)val;
+                return (long)val;
             if (val is double)
                 return (decimal)(double)val;
             if (val is decimal)
@@ -1102,8 +1101,7 @@ namespace BelvoTor
             // hold. Truncation is toward zero: 1.2399 with digits 2 gives 1.23, and -1.2399 gives
             // -1.23.
             decimal step = (decimal)Math.Pow(10, digits);
-            value = (Math.Truncate(step * value)) / step;
-            return value;
+            return Math.Truncate(step * value) / step;
         }
 
         public static void SetCodeAndName(BxIDataRow row, int newValue, bool isTemporary)
@@ -1135,13 +1133,13 @@ namespace BelvoTor
         {
             if (row.Table.Columns.Contains(COLUMN_Code))
             {
-                object obj = row[COLUMN_Code];
-                if (obj is string)
+                object code = row[COLUMN_Code];
+                if (code is string)
                 {
                     // A leading "-" on Code marks a row as temporary, which matches the convention
                     // of SetCodeAndName. A missing Code column or a non-string value counts as not
                     // temporary.
-                    return ((string)row[COLUMN_Code]).StartsWith("-");
+                    return ((string)code).StartsWith("-");
                 }
             }
             return false;
@@ -1254,7 +1252,7 @@ namespace BelvoTor
         /// <returns></returns>
         public static object GetObjectFromDLL(string pathDLL, string interfaceName, object[] args)
         {
-            object obj = null;
+            object instance = null;
             Assembly packAssembly = Assembly.LoadFrom( pathDLL);
             if (packAssembly == null)
                 throw new Exception("Cannot load " + pathDLL);
@@ -1266,14 +1264,14 @@ namespace BelvoTor
                 // CreateInstance throws.
                 if (packType.GetInterface(interfaceName, true) != null)
                 {
-                    obj = Activator.CreateInstance(packType, args);
+                    instance = Activator.CreateInstance(packType, args);
                     break;
                 }
             }
-            if (obj == null)
+            if (instance == null)
                 throw new Exception("No class found for interface " + interfaceName + " in assembly " + packAssembly.FullName);
 
-            return obj;
+            return instance;
         }
 
         public static object GetObjectFromDLL(string pathDLL, Type interfaceType, object[] args)
@@ -1323,7 +1321,7 @@ namespace BelvoTor
         {
             // An explicit "Y" SBO flag wins over the name. Without it, any column that has neither
             // the "U_" nor the "T_" prefix counts as SBO.
-            if (column.ExtendedProperties[BxDSExtProps_FIELDTYPE_SBO] != null && column.ExtendedProperties[BxDSExtProps_FIELDTYPE_SBO].ToString() == "Y")
+            if (column.ExtendedProperties[BxDSExtProps_FIELDTYPE_SBO] != null && column.ExtendedProperties[BxDSExtProps_FIELDTYPE_SBO].ToString() == YES)
                 return true;
             else if (!column.ColumnName.StartsWith(BxCoreUtility.USER_FIELD_PREFIX) && !column.ColumnName.StartsWith("T_"))
                 return true;
@@ -1349,7 +1347,7 @@ namespace BelvoTor
             {
                 // A time stored in a short column is read as HHmm. For example, 1430 is 14:30, and
                 // it is converted to the SBO database form through BxTime.
-                BxTime bt = new BxTime((Int32)(Int16)v);
+                BxTime bt = new BxTime((Int16)v);
                 return bt.SBODBFormat;
             }
             return v;
@@ -1491,7 +1489,7 @@ namespace BelvoTor
 
         public static bool IsTransientTable(DataTable table)
         {
-            return (table.ExtendedProperties[BxDSExtProps_TRANSIENT] as string) == "Y";
+            return (table.ExtendedProperties[BxDSExtProps_TRANSIENT] as string) == YES;
         }
 
         public static bool IsUDOTable(DataTable table)
@@ -1523,19 +1521,19 @@ namespace BelvoTor
         {
             // This reads the property keyed "UT". That is not the BXTABLETYPE property that
             // GetRealDBDataTableName checks, so the two tests can disagree for the same table.
-            return (table.ExtendedProperties[BxDSExtProps_TABLETYPE_UT] as string) == "Y";
+            return (table.ExtendedProperties[BxDSExtProps_TABLETYPE_UT] as string) == YES;
         }
 
         public static bool IsSystemTable(DataTable table)
         {
-            return (table.ExtendedProperties[BxDSExtProps_TABLETYPE_SBO] as string) == "Y";
+            return (table.ExtendedProperties[BxDSExtProps_TABLETYPE_SBO] as string) == YES;
         }
 
         #region column
 
         public static bool IsTransientColumn(DataColumn column)
         {
-            return (column.ExtendedProperties[BxDSExtProps_TRANSIENT] as string) == "Y";
+            return (column.ExtendedProperties[BxDSExtProps_TRANSIENT] as string) == YES;
         }
 
         public static bool IsTimeColumn(DataColumn dc)
@@ -1757,7 +1755,7 @@ namespace BelvoTor
         public static string ColumnNameWithoutU_Prefix(DataColumn dc)
         {
             if (dc.ColumnName.StartsWith(USER_FIELD_PREFIX))
-                return dc.ColumnName.Substring(2);
+                return dc.ColumnName.Substring(USER_FIELD_PREFIX.Length);
             else
                 return dc.ColumnName;
         }
@@ -1860,34 +1858,34 @@ namespace BelvoTor
             string result = null;
 
             StackTrace stackTrace = new StackTrace(skipFrames, true);
-            StackFrame sf;
-            MethodBase mb;
-            Type thisType;
+            StackFrame frame;
+            MethodBase method;
+            Type appDomainType;
 
-            thisType = typeof(AppDomain);
+            appDomainType = typeof(AppDomain);
             // The walk stops at the first AppDomain frame, at Main, or at a method whose name
             // contains "EventHandler". Frames of skipType are left out but do not stop the walk.
             for (int i = 0; i < stackTrace.FrameCount; i++)
             {
-                sf = stackTrace.GetFrame(i);
-                mb = sf.GetMethod();
-                if (mb.DeclaringType == thisType)
+                frame = stackTrace.GetFrame(i);
+                method = frame.GetMethod();
+                if (method.DeclaringType == appDomainType)
                 {
                     break;
                 }
-                if (skipType == null || skipType != mb.DeclaringType)
+                if (skipType == null || skipType != method.DeclaringType)
                 {
-                    string type = mb.DeclaringType == null ? "?unknownType?" : mb.DeclaringType.Name;
-                    string meth = mb.Name;
+                    string type = method.DeclaringType == null ? "?unknownType?" : method.DeclaringType.Name;
+                    string methodName = method.Name;
                     // GetFileLineNumber is 0 when no symbol file is available.
-                    string line = "(" + sf.GetFileLineNumber().ToString() + ")";
-                    AppendToComaSepStrList(ref result, type + "." + meth + line);
+                    string line = "(" + frame.GetFileLineNumber().ToString() + ")";
+                    AppendToComaSepStrList(ref result, type + "." + methodName + line);
                 }
-                if (mb.Name == "Main")
+                if (method.Name == "Main")
                 {
                     break;
                 }
-                if (mb.Name.Contains("EventHandler"))
+                if (method.Name.Contains("EventHandler"))
                 {
                     break;
                 }
@@ -1919,9 +1917,9 @@ namespace BelvoTor
 
         protected static void LogInner(EventLogEntryType level, string text, int skipFrames)
         {
-            string fullText = GetCallChain(skipFrames, null);
-            Debug.WriteLine(text + ":" + fullText);
-            BxLoggingFacility.Me.Log(level, text + ":" + fullText);
+            string callChain = GetCallChain(skipFrames, null);
+            Debug.WriteLine(text + ":" + callChain);
+            BxLoggingFacility.Me.Log(level, text + ":" + callChain);
         }
 
         protected static void LogInner(EventLogEntryType level, string text)
@@ -2047,17 +2045,17 @@ namespace BelvoTor
             // This returns the first key with the given prefix, in hashtable order, so a column
             // should carry only one "BXDB" key. With none, it is treated as alpha. The "BXST"
             // lookup below follows the same rule with none as the default.
-            foreach (object obj in col.ExtendedProperties.Keys)
-                if (obj.ToString().StartsWith("BXDB"))
-                    return obj.ToString();
+            foreach (object key in col.ExtendedProperties.Keys)
+                if (key.ToString().StartsWith("BXDB"))
+                    return key.ToString();
             return BxDSExtProps_DB_ALPHA;
         }
 
         public static string GetDataColumnSubTypeString(DataColumn col)
         {
-            foreach (object obj in col.ExtendedProperties.Keys)
-                if (obj.ToString().StartsWith("BXST"))
-                    return obj.ToString();
+            foreach (object key in col.ExtendedProperties.Keys)
+                if (key.ToString().StartsWith("BXST"))
+                    return key.ToString();
             return BxDSExtProps_ST_NONE;
         }
 
@@ -2084,15 +2082,15 @@ namespace BelvoTor
                 row[col.ColumnName] = DateParse(newValue);
 
             if ((col.ExtendedProperties[BxDSExtProps_ISTIME] != null
-                && col.ExtendedProperties[BxDSExtProps_ISTIME].ToString() == "Y"))
+                && col.ExtendedProperties[BxDSExtProps_ISTIME].ToString() == YES))
                 row[col.ColumnName] = (Int16)IntParse(newValue.Replace(":", ""));
 
             if ((col.ExtendedProperties[BxDSExtProps_ISIMAGE] != null
-                && col.ExtendedProperties[BxDSExtProps_ISIMAGE].ToString() == "Y"))
+                && col.ExtendedProperties[BxDSExtProps_ISIMAGE].ToString() == YES))
                 row[col.ColumnName] = (newValue);
 
             if ((col.ExtendedProperties[BxDSExtProps_ISMEMO] != null
-                && col.ExtendedProperties[BxDSExtProps_ISMEMO].ToString() == "Y"))
+                && col.ExtendedProperties[BxDSExtProps_ISMEMO].ToString() == YES))
                 row[col.ColumnName] = (newValue);
         }
 
@@ -2109,7 +2107,7 @@ namespace BelvoTor
             if (type == DATACOLUMNTYPE_DECIMAL)
                 return "0";
             if ((col.ExtendedProperties[BxDSExtProps_ISTIME] != null
-                && col.ExtendedProperties[BxDSExtProps_ISTIME].ToString() == "Y"))
+                && col.ExtendedProperties[BxDSExtProps_ISTIME].ToString() == YES))
                 return "0";
             return "";
         }
@@ -2143,13 +2141,13 @@ namespace BelvoTor
             else if (type == DATACOLUMNTYPE_DATE)
                 return DateToString((DateTime)row[col.ColumnName]);
             if ((col.ExtendedProperties[BxDSExtProps_ISTIME] != null
-                && col.ExtendedProperties[BxDSExtProps_ISTIME].ToString() == "Y"))
+                && col.ExtendedProperties[BxDSExtProps_ISTIME].ToString() == YES))
             {
                 try
                 {
                     // A time column normally holds Int16, but int is also accepted through the
                     // fallback cast.
-                    return new BxTime((int)((Int16)row[col.ColumnName])).SBODisplayFormat;
+                    return new BxTime((Int16)row[col.ColumnName]).SBODisplayFormat;
                 }
                 catch (Exception)
                 {
@@ -2157,11 +2155,11 @@ namespace BelvoTor
                 }
             }
             if ((col.ExtendedProperties[BxDSExtProps_ISIMAGE] != null
-                && col.ExtendedProperties[BxDSExtProps_ISIMAGE].ToString() == "Y"))
+                && col.ExtendedProperties[BxDSExtProps_ISIMAGE].ToString() == YES))
                 return (string)row[col.ColumnName];
 
             if ((col.ExtendedProperties[BxDSExtProps_ISMEMO] != null
-                && col.ExtendedProperties[BxDSExtProps_ISMEMO].ToString() == "Y"))
+                && col.ExtendedProperties[BxDSExtProps_ISMEMO].ToString() == YES))
                 return (string)row[col.ColumnName];
 
             throw new Exception("Unknown datatype for column: " + col.ColumnName);
@@ -2179,16 +2177,16 @@ namespace BelvoTor
             else if (type == DATACOLUMNTYPE_DATE)
                 return (DateTime)rsetValue;
             if ((col.ExtendedProperties[BxDSExtProps_ISBOOLEAN] != null
-                && col.ExtendedProperties[BxDSExtProps_ISBOOLEAN].ToString() == "Y"))
+                && col.ExtendedProperties[BxDSExtProps_ISBOOLEAN].ToString() == YES))
                 return BoolParse((string)rsetValue);
             if ((col.ExtendedProperties[BxDSExtProps_ISTIME] != null
-                && col.ExtendedProperties[BxDSExtProps_ISTIME].ToString() == "Y"))
+                && col.ExtendedProperties[BxDSExtProps_ISTIME].ToString() == YES))
                 return (int)rsetValue;
             if ((col.ExtendedProperties[BxDSExtProps_ISIMAGE] != null
-                && col.ExtendedProperties[BxDSExtProps_ISIMAGE].ToString() == "Y"))
+                && col.ExtendedProperties[BxDSExtProps_ISIMAGE].ToString() == YES))
                 return (string)rsetValue;
             if ((col.ExtendedProperties[BxDSExtProps_ISMEMO] != null
-                && col.ExtendedProperties[BxDSExtProps_ISMEMO].ToString() == "Y"))
+                && col.ExtendedProperties[BxDSExtProps_ISMEMO].ToString() == YES))
                 return (string)rsetValue;
 
             throw new Exception("Unknown datatype for column: " + col.ColumnName);
@@ -2213,16 +2211,16 @@ namespace BelvoTor
             else if (type == DATACOLUMNTYPE_DATE)
                 return 10;
             if ((col.ExtendedProperties[BxDSExtProps_ISBOOLEAN] != null
-                && col.ExtendedProperties[BxDSExtProps_ISBOOLEAN].ToString() == "Y"))
+                && col.ExtendedProperties[BxDSExtProps_ISBOOLEAN].ToString() == YES))
                 return 1;
             if ((col.ExtendedProperties[BxDSExtProps_ISTIME] != null
-                && col.ExtendedProperties[BxDSExtProps_ISTIME].ToString() == "Y"))
+                && col.ExtendedProperties[BxDSExtProps_ISTIME].ToString() == YES))
                 return 5;
             if ((col.ExtendedProperties[BxDSExtProps_ISIMAGE] != null
-                && col.ExtendedProperties[BxDSExtProps_ISIMAGE].ToString() == "Y"))
+                && col.ExtendedProperties[BxDSExtProps_ISIMAGE].ToString() == YES))
                 return LENGTH_ValidValue;
             if ((col.ExtendedProperties[BxDSExtProps_ISMEMO] != null
-                && col.ExtendedProperties[BxDSExtProps_ISMEMO].ToString() == "Y"))
+                && col.ExtendedProperties[BxDSExtProps_ISMEMO].ToString() == YES))
                 return 65000;
             throw new Exception("Unable to compute MaxLength of column: " + col.ColumnName);
         }
@@ -2609,7 +2607,6 @@ namespace BelvoTor
             // passed as the single element still gives "IN ()".
             if (vals.Length == 0)
                 throw new Exception("ClauseIN got a 0 long list, cannot construct clause");
-            string result = null;
             StringBuilder sb = new StringBuilder();
             // When the only parameter is a List<T>, its items are used. Otherwise each parameter
             // is cast to T, so mixed types throw InvalidCastException.
@@ -2629,8 +2626,7 @@ namespace BelvoTor
             }
             if (sb.Length > 0)
                 sb.Remove(0, ", ".Length);
-            result = sb.ToString();
-            return dc + (isNot ? NOTIN : IN) + "(" + result + ")";
+            return dc + (isNot ? NOTIN : IN) + "(" + sb.ToString() + ")";
         }
 
         protected static string ClauseINOrNOTIN<T>(DataColumn dc, bool isNot, List<T> vals)
@@ -2662,7 +2658,6 @@ namespace BelvoTor
         {
             if (vals.Length == 0)
                 throw new Exception("ClauseIN got a 0 long list, cannot construct clause");
-            string result = null;
             StringBuilder sb = new StringBuilder();
             // Only List<string> is unpacked here. A list of any other type is passed to
             // ToSQLString as one object and written with its ToString.
@@ -2682,8 +2677,7 @@ namespace BelvoTor
             }
             if (sb.Length > 0)
                 sb.Remove(0, ", ".Length);
-            result = sb.ToString();
-            return dc + (isNot ? NOTIN : IN) + "(" + result + ")";
+            return dc + (isNot ? NOTIN : IN) + "(" + sb.ToString() + ")";
         }
 
         public static string ClauseIsNull(DataColumn dc)
@@ -2752,44 +2746,44 @@ namespace BelvoTor
             // Empty input counts as a valid time.
             if (IsEmpty(text))
                 return true;
-            int h = -1;
-            int m = -1;
-            string hStr = null;
-            string mStr = null;
+            int hour = -1;
+            int minute = -1;
+            string hourText = null;
+            string minuteText = null;
             // With a colon, the text is split at the colon. Without one, the last two characters
             // are the minutes, so "930" gives 9 and 30. Text of one or two characters is treated
             // as hours only, and minutes then stay at -1.
-            int i = text.IndexOf(":");
-            if (i > -1)
+            int colonIndex = text.IndexOf(":");
+            if (colonIndex > -1)
             {
-                hStr = text.Substring(0, i);
-                mStr = text.Substring(i + 1);
+                hourText = text.Substring(0, colonIndex);
+                minuteText = text.Substring(colonIndex + 1);
             }
             else
             {
                 if (text.Length > 2)
                 {
-                    hStr = text.Substring(0, text.Length - 2);
-                    mStr = text.Substring(text.Length - 2);
+                    hourText = text.Substring(0, text.Length - 2);
+                    minuteText = text.Substring(text.Length - 2);
                 }
                 else
                 {
-                    hStr = text;
+                    hourText = text;
                 }
             }
             try
             {
                 // IntParse does not throw on bad input; it returns 0. So text such as "ab" is
                 // checked as hour 0. The catch only covers exceptions from elsewhere.
-                h = BxCoreUtility.IntParse(hStr);
-                if (mStr != null)
-                    m = BxCoreUtility.IntParse(mStr);
+                hour = BxCoreUtility.IntParse(hourText);
+                if (minuteText != null)
+                    minute = BxCoreUtility.IntParse(minuteText);
             }
             catch (Exception)
             {
                 return false;
             }
-            if (h > 23 || m > 59)
+            if (hour > 23 || minute > 59)
                 return false;
             else
                 return true;
@@ -2884,15 +2878,14 @@ namespace BelvoTor
         {
             if (gran == 0.0M)
                 gran = 10.0M;
-            decimal ceil, result;
+            decimal ceil;
             ceil = GranularityCeil(value, gran);
             // This picks the ceiling unless the ceiling lies more than half a step above the
             // value. A tie therefore goes up. With value 15 and gran 10, the ceiling is 20, and
             // 20-15=5 is not greater than 5, so the result is 20. With value 14, the distance 6 is
             // greater than 5, so the result is 10.
-            bool d = (ceil - value) > gran / 2;
-            result = d ? ceil - gran : ceil;
-            return result;
+            bool roundDown = (ceil - value) > gran / 2;
+            return roundDown ? ceil - gran : ceil;
         }
 
         /// <summary>
@@ -2931,7 +2924,7 @@ namespace BelvoTor
         }
 
         /// <summary>
-        /// Values used in tests.
+        /// Week of the year of the date.
         /// </summary>
         /// <param name="dt"></param>
         /// <returns></returns>
@@ -3031,26 +3024,25 @@ namespace BelvoTor
             // a non-column in a used slot throws with the one-based position of that column.
             if (args.Length % 2 != 0)
                 throw new BxBadQueryFilterParamException(-1);
-            Object[] args2 = new object[(args.Length / 2) * 3];
-            int origArgI = 0;
+            Object[] filterArgs = new object[(args.Length / 2) * 3];
+            int filterArgIndex = 0;
             for (int i = 0; i < args.Length; i += 2)
             {
                 object val = args[i + 1];
                 // String values become a prefix LIKE, so "AB" gives "AB%". All other types become
-                // equality. Skipped pairs leave unused null slots at the end of args2.
+                // equality. Skipped pairs leave unused null slots at the end of filterArgs.
                 if (!IsEmpty(val) && (!(val is bool) || (bool)val))
                 {
                     if (!(args[i] is DataColumn))
                         throw new BxBadQueryFilterParamException(i + 1);
                     DataColumn column = (DataColumn)(args[i]);
                     bool isString = (val is string);
-                    args2[origArgI++] = column;
-                    BxOperation op = isString ? BxOperation.Like : BxOperation.Equal;
-                    args2[origArgI++] = op;
-                    args2[origArgI++] = isString ? val.ToString() + "%" : val;
+                    filterArgs[filterArgIndex++] = column;
+                    filterArgs[filterArgIndex++] = isString ? BxOperation.Like : BxOperation.Equal;
+                    filterArgs[filterArgIndex++] = isString ? val.ToString() + "%" : val;
                 }
             }
-            return QueryFilterBuilder(args2);
+            return QueryFilterBuilder(filterArgs);
         }
 
         /// <summary>
@@ -3080,7 +3072,7 @@ namespace BelvoTor
                         queryFilter += " AND ";
                     DataColumn column = (DataColumn)(args[i]);
                     BxOperation operation = (BxOperation)(args[i + 1]);
-                    object value = (object)(args[i + 2]);
+                    object value = args[i + 2];
                     switch (operation)
                     {
                         case BxOperation.Equal:
@@ -3254,8 +3246,7 @@ namespace BelvoTor
 
             // SET lists every non-transient column, the key included, and uses the SET rules of
             // Clause, so sentinels become NULL.
-            string result = string.Join("", "UPDATE ", QDBTableName(row.Table), " SET ", GenerateDataRowFieldValuesString(row), " WHERE ", whereClause);
-            return result;
+            return string.Join("", "UPDATE ", QDBTableName(row.Table), " SET ", GenerateDataRowFieldValuesString(row), " WHERE ", whereClause);
         }
 
         public static string GenerateRemoveSQLStatementForDataRow(DataRow row)
@@ -3271,8 +3262,7 @@ namespace BelvoTor
                 whereClause = "DocEntry = " + row["DocEntry"].ToString() + " AND LineID = " + row["LineID"].ToString();
             else
                 whereClause = ClauseEQ(((BxIUserTable)row.Table).CodeColumn, row[((BxIUserTable)row.Table).CodeColumn]);
-            string result = string.Join("", "DELETE FROM ", QDBTableName(row.Table), " WHERE ", whereClause);
-            return result;
+            return string.Join("", "DELETE FROM ", QDBTableName(row.Table), " WHERE ", whereClause);
         }
 
         public static byte[] LoadBinaryFile(string path)
@@ -3374,14 +3364,14 @@ namespace BelvoTor
 
             StringBuilder base64StringBuilder = new StringBuilder((int)totalLength);
 
-            long byteIndex = 0;
+            long charIndex = 0;
             char[] buffer = new char[chunkSize];
 
-            while (byteIndex < totalLength)
+            while (charIndex < totalLength)
             {
-                int charsRead = (int)reader.GetChars(columnIndex, byteIndex, buffer, 0, buffer.Length);
+                int charsRead = (int)reader.GetChars(columnIndex, charIndex, buffer, 0, buffer.Length);
                 base64StringBuilder.Append(buffer, 0, charsRead);
-                byteIndex += charsRead;
+                charIndex += charsRead;
             }
 
             string base64Content = base64StringBuilder.ToString();
@@ -3570,8 +3560,7 @@ namespace BelvoTor
         {
             // ASCII encoding turns any character above 127 into '?' before the Base64 step.
             byte[] toEncodeAsBytes = System.Text.Encoding.ASCII.GetBytes(toEncode);
-            string returnValue = System.Convert.ToBase64String(toEncodeAsBytes);
-            return returnValue;
+            return System.Convert.ToBase64String(toEncodeAsBytes);
         }
     }
 }
