@@ -46,12 +46,11 @@ namespace BelvoTor {
 
     private string RESOURCEFILESPATH {
       get {
-        string execDir = Assembly.GetExecutingAssembly().CodeBase;
+        string codeBase = Assembly.GetExecutingAssembly().CodeBase;
         // CodeBase is a URI; its local path, such as C:\App\App.exe or /app/App.exe, gives the
         // directory that, with a backslash, becomes the base for resource file names.
-        execDir = new Uri(execDir).LocalPath;
-        string directoryName = Path.GetDirectoryName(execDir) + "\\";
-        return directoryName;
+        string assemblyPath = new Uri(codeBase).LocalPath;
+        return Path.GetDirectoryName(assemblyPath) + "\\";
       }
     }
 
@@ -61,18 +60,18 @@ namespace BelvoTor {
     /// </summary>
     public void AddUserCustomization(BxDictionary<string, BxDictionary<CultureInfo, BxDictionary<string, string>>> customizedData) {
       if (customizedData != null) {
-        foreach (KeyValuePair<string, BxDictionary<CultureInfo, BxDictionary<string, string>>> rType in customizedData) {
-          if (rType.Key == myResourceType) {//Type of resources to customize
+        foreach (KeyValuePair<string, BxDictionary<CultureInfo, BxDictionary<string, string>>> typeEntry in customizedData) {
+          if (typeEntry.Key == myResourceType) {//Type of resources to customize
 
-            foreach (KeyValuePair<CultureInfo, BxDictionary<string, string>> rString in rType.Value) {
-              if (rString.Key.Equals(myCulture)) {
-                foreach (KeyValuePair<string, string> rt in rString.Value) {
-                  if (myActualLanguageDictionary.ContainsKey(rt.Key)) {
+            foreach (KeyValuePair<CultureInfo, BxDictionary<string, string>> cultureEntry in typeEntry.Value) {
+              if (cultureEntry.Key.Equals(myCulture)) {
+                foreach (KeyValuePair<string, string> textEntry in cultureEntry.Value) {
+                  if (myActualLanguageDictionary.ContainsKey(textEntry.Key)) {
                     // Customisation overwrites the loaded text in memory only; a later culture
                     // change reloads the dictionary from file and drops it.
-                    myActualLanguageDictionary[rt.Key] = rt.Value;
+                    myActualLanguageDictionary[textEntry.Key] = textEntry.Value;
                   } else {
-                    BxCoreUtility.DebugWriteLine("Customized key: " + rt.Key + " doesn't exist of type " + myResourceType + " culture " + myCulture.Name);
+                    BxCoreUtility.DebugWriteLine("Customized key: " + textEntry.Key + " doesn't exist of type " + myResourceType + " culture " + myCulture.Name);
                   }
                 }
                 break;
@@ -234,13 +233,13 @@ namespace BelvoTor {
       string rt = GetMyString(name, culture);
 
       if (BxResourceManagerSet.NeedsResourceLogging) {
-        string st = Environment.StackTrace;
+        string stackTrace = Environment.StackTrace;
         // Matches the first stack frame segment containing "Frm_", so only lookups made from forms
         // are logged.
         Regex rx = new Regex("[^.]*Frm_[^.(]*");
         string caller = "";
-        if (rx.IsMatch(st)) {
-          caller = rx.Match(st).Groups[0].Value;
+        if (rx.IsMatch(stackTrace)) {
+          caller = rx.Match(stackTrace).Groups[0].Value;
           LogTextHandler.LogResourceString(myResourceType, 
             myCulture, caller, name, rt, needToCreate);
           // Cleared only after a successful log call, so the create flag is sent exactly once per
@@ -335,30 +334,29 @@ namespace BelvoTor {
     /// <returns></returns>
     public string GetTableDescription(string resxID,
        string tableDescription) {
-      string key = resxID;
-      string rt = GetLocalizedString(key);
+      string rt = GetLocalizedString(resxID);
       // Null only when no manager is registered.
       if (rt == null) {
         if (!IsEnglishCultureActive) {
-          rt = GetFallbackString(key);
+          rt = GetFallbackString(resxID);
           if (rt != null) {
-            LogNotTranslated(key);
+            LogNotTranslated(resxID);
             if (Debugging && rt != "") {
-              rt = "<" + key + ":" + rt + ">";
+              rt = "<" + resxID + ":" + rt + ">";
             }
           }
         }
         if (rt == null) {
-          LogNotFound(key);
+          LogNotFound(resxID);
           rt = tableDescription;
           if (Debugging) {
-            rt = "{" + key + ":" + rt + "}";
+            rt = "{" + resxID + ":" + rt + "}";
           }
         }
       } else {
         // Costs a second lookup per call to spot entries left equal to English.
-        if (!IsEnglishCultureActive && rt == GetFallbackString(key)) {
-          LogNotTranslated(key);
+        if (!IsEnglishCultureActive && rt == GetFallbackString(resxID)) {
+          LogNotTranslated(resxID);
         }
       }
       if (Debugging && rt != "") rt = "[" + rt + "]";
@@ -372,7 +370,7 @@ namespace BelvoTor {
       string key = shortDescriptionWhenAvailable ? resxIDShort : colResxID;
       string rt = GetLocalizedString(key);
       // A failed short caption lookup retries the long key before any fallback is tried.
-      if (rt == null & shortDescriptionWhenAvailable) {
+      if (rt == null && shortDescriptionWhenAvailable) {
         key = colResxID;
         rt = GetLocalizedString(key);
       }
@@ -382,7 +380,7 @@ namespace BelvoTor {
           // The key is reset so the fallback lookup repeats the short-then-long order.
           key = shortDescriptionWhenAvailable ? resxIDShort : colResxID;
           rt = GetFallbackString(key);
-          if (rt == null & shortDescriptionWhenAvailable) {
+          if (rt == null && shortDescriptionWhenAvailable) {
             key = colResxID;
             rt = GetFallbackString(key);
           }

@@ -10,18 +10,18 @@ namespace BelvoTor
   public class BxDebugValueTrace
     {
         IBxDictionary<string,object> myTrace = new BxDictionary<string, object>();
-        public BxDebugValueTrace Add (string n, Object v)
+        public BxDebugValueTrace Add (string name, Object value)
         {
-            int i = 1;
-            String newName = n;
+            int suffix = 1;
+            String newName = name;
             // A second "x" becomes "x/2", a third "x/3"; the strict dictionary would throw on a
             // plain duplicate.
             while (myTrace.ContainsKey(newName))
             {
-                i++;
-                newName=String.Format("{0}/{1}",n,i);
+                suffix++;
+                newName=String.Format("{0}/{1}",name,suffix);
             }
-            myTrace.Add(newName, v);
+            myTrace.Add(newName, value);
             return this;
         }
 
@@ -31,17 +31,17 @@ namespace BelvoTor
         }
         public override string ToString()
         {
-            string name = null;
-            foreach (String i in myTrace.Keys)
+            string list = null;
+            foreach (String key in myTrace.Keys)
             {
-                Object o = myTrace[i];
+                Object value = myTrace[key];
                 // Nested traces are written as name={...} so their braces show the nesting.
-                if (o is BxDebugValueTrace)
-                    BxCoreUtility.AppendToComaSepStrList(ref name, i+"="+o.ToString());
+                if (value is BxDebugValueTrace)
+                    BxCoreUtility.AppendToComaSepStrList(ref list, key+"="+value.ToString());
                 else
-                    BxCoreUtility.AppendToNameValueStrList(ref name, i, o);
+                    BxCoreUtility.AppendToNameValueStrList(ref list, key, value);
             }
-            return "{" + name + "}";
+            return "{" + list + "}";
         }
 
 

@@ -21,7 +21,7 @@ namespace BelvoTor
         {        }
         public BxDictionary(IEqualityComparer<TKey> comparer) : base(comparer) {}
         public BxDictionary(int capacity) : base(capacity) {}
-        public BxDictionary(IBxDictionary<TKey, TValue> dictionary, IEqualityComparer<TKey> comparer) : base((IDictionary<TKey, TValue>)dictionary, comparer) { }
+        public BxDictionary(IBxDictionary<TKey, TValue> dictionary, IEqualityComparer<TKey> comparer) : base(dictionary, comparer) { }
         public BxDictionary(IDictionary<TKey, TValue> dictionary, IEqualityComparer<TKey> comparer) : base(dictionary, comparer) { }
         public BxDictionary(int capacity, IEqualityComparer<TKey> comparer) : base(capacity, comparer) {}
         public BxDictionary(SerializationInfo info, StreamingContext context)
@@ -98,9 +98,9 @@ namespace BelvoTor
     {
         public BxSortedDictionary() : base() { }
         public BxSortedDictionary(IComparer<TKey> comparer) : base(comparer) { }
-        public BxSortedDictionary(IBxDictionary<TKey, TValue> dictionary) : base((IDictionary<TKey, TValue>)dictionary) { }
+        public BxSortedDictionary(IBxDictionary<TKey, TValue> dictionary) : base(dictionary) { }
         public BxSortedDictionary(IDictionary<TKey, TValue> dictionary) : base(dictionary) { }
-        public BxSortedDictionary(IBxDictionary<TKey, TValue> dictionary, IComparer<TKey> comparer) : base((IDictionary<TKey, TValue>)dictionary, comparer) { }
+        public BxSortedDictionary(IBxDictionary<TKey, TValue> dictionary, IComparer<TKey> comparer) : base(dictionary, comparer) { }
         public BxSortedDictionary(IDictionary<TKey, TValue> dictionary, IComparer<TKey> comparer) : base(dictionary, comparer) { }
         /// <summary>
         /// Hides the base indexer; the key is only reported when called through this type or

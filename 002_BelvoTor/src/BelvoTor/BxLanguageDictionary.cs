@@ -119,7 +119,6 @@ namespace BelvoTor
             {
 
                 myVersion = DEFAULTVERSION;
-                int linecount = 0;
                 using (StreamReader fr = new StreamReader(myFileName, Encoding.UTF8))
                 {
                     String line = fr.ReadLine();
@@ -130,7 +129,6 @@ namespace BelvoTor
                     line = fr.ReadLine();
                     while (line != null)
                     {
-                        linecount++;
                         int pos1 = line.IndexOf(DELIMITER);
                         // Requiring pos1 > 0 skips lines that start with the delimiter, so a key
                         // is never empty.
@@ -348,9 +346,9 @@ namespace BelvoTor
        public string Key="";
        public string Text="";
         public string Context="";
-        public LanguageDictionaryEntry(bool u, string k, string t, string c)
+        public LanguageDictionaryEntry(bool used, string key, string text, string context)
         {
-            Used = u; Key = k; Text = t; Context = c;
+            Used = used; Key = key; Text = text; Context = context;
         }
     }
 }

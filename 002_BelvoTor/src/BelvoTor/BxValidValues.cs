@@ -427,9 +427,9 @@ namespace BelvoTor
             {
                 if (fi.IsStatic) // EnumProperty is a static field.
                 {
-                    int v = Convert.ToInt32(fi.GetValue(null));
-                    String key = fi.Name;
-                    Add(v, key);
+                    int value = Convert.ToInt32(fi.GetValue(null));
+                    String name = fi.Name;
+                    Add(value, name);
                 }
             }
         }

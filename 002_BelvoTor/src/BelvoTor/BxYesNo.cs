@@ -27,12 +27,12 @@ namespace BelvoTor
 
         public static bool ToBool(String v)
         {
-            return (v == "Y");
+            return (v == Yes);
         }
 
         public static String ToString(bool yesno)
         {
-            return (yesno ? "Y" : "N");
+            return (yesno ? Yes : No);
         }
     }
 }
