@@ -43,8 +43,8 @@ namespace BxServiceBroker.Service
                 myEventLog.WriteEntry(e.ToString());
                 // Runs Stop on a separate thread after a one-second pause so OnStart can return
                 // first; the failure has already been written to the event log.
-                Thread myThread = new Thread(DelayedStop);
-                myThread.Start();
+                Thread stopThread = new Thread(DelayedStop);
+                stopThread.Start();
             }
         }
         private void DelayedStop()

@@ -16,7 +16,7 @@ namespace BelvoTor.Tests
 
         private static int[] OnChannelTypes(CommonTokenStream tokens)
         {
-            return tokens.GetTokens().Where(t => t.Channel == TokenChannels.Default && t.Type != CharStreamConstants.EndOfFile)
+            return tokens.GetTokens().Where(t => t.Channel == TokenChannels.Default && t.Type != TokenTypes.EndOfFile)
                 .Select(t => t.Type).ToArray();
         }
 

@@ -5,9 +5,10 @@ namespace BelvoTor {
   /// <summary>
   /// Detects bottlenecks with respect to how long the code takes to run. 
   /// <example>
-  /// using (BXPerformanceBottleneckDetector bn = new BXPerformanceBottleneckDetector("BelvoTor:GetString"))
+  /// using (BXPerformanceBottleneckDetector bn = new BXPerformanceBottleneckDetector("BelvoTor:GetString", 50))
   /// {
-  //  </example>
+  /// }
+  ///  </example>
   /// </summary>
 
   public class BXPerformanceBottleneckDetector : IDisposable {

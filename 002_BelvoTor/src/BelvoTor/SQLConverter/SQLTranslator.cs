@@ -36,7 +36,7 @@ namespace BelvoTor.SQLConverter
                 int next = NextOnChannel(i);
                 switch (token.Type)
                 {
-                    case CharStreamConstants.EndOfFile:
+                    case TokenTypes.EndOfFile:
                         break;
                     case GenericSQLLexer.QuotedIdentifier:
                         // [x] becomes "x"; a name already in double quotes stays.
@@ -115,7 +115,7 @@ namespace BelvoTor.SQLConverter
 
         private int TypeAt(int i)
         {
-            return i < myTokens.Count ? myTokens[i].Type : CharStreamConstants.EndOfFile;
+            return i < myTokens.Count ? myTokens[i].Type : TokenTypes.EndOfFile;
         }
 
         /// <summary>

@@ -125,30 +125,30 @@ namespace BelvoTor.Feedback.Control
         {
             // The encrypted form goes to the file, while the plain XML is also written to the log
             // below.
-            string base64EncryptedXmlFeedbackData = Encryption.Encrypt(xmlFeedbackData);
-            string data;
+            string encryptedXmlFeedbackData = Encryption.Encrypt(xmlFeedbackData);
+            string arguments;
             // Path.GetTempFileName creates an empty file first, and StreamWriter then overwrites
             // it.
             string tempFilePath = Path.GetTempFileName();
 
             // Arguments for the sender program: file path, "False", "NO_PROXY_SET" and "-1", each
             // quoted so a path with spaces stays one argument.
-            data = "\"" + tempFilePath + "\" \"False\" \"NO_PROXY_SET\" \"-1\"";
+            arguments = "\"" + tempFilePath + "\" \"False\" \"NO_PROXY_SET\" \"-1\"";
 
             StreamWriter streamWriter = new StreamWriter(tempFilePath);
-            streamWriter.WriteLine(base64EncryptedXmlFeedbackData);
+            streamWriter.WriteLine(encryptedXmlFeedbackData);
             streamWriter.Close();
 
             // The sender executable must sit in the same folder as this assembly.
             string sendFeedbackLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\SendFeedbackScan.exe";
             
-            BxLoggingFacility.Me.LogInformation("Feedback data prepared: " + sendFeedbackLocation + " " + data);
+            BxLoggingFacility.Me.LogInformation("Feedback data prepared: " + sendFeedbackLocation + " " + arguments);
             BxLoggingFacility.Me.LogInformation(xmlFeedbackData);
             
             // Starts the sender and does not wait for it, so delivery errors never reach
             // SendData's catch.
-            Process.Start(sendFeedbackLocation, data);
-            BxLoggingFacility.Me.LogInformation("Feedback sending called: " + sendFeedbackLocation + " " + data);
+            Process.Start(sendFeedbackLocation, arguments);
+            BxLoggingFacility.Me.LogInformation("Feedback sending called: " + sendFeedbackLocation + " " + arguments);
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace BelvoTor.Feedback.Control
                 {
                     if (!File.Exists(errorFeedbackFilename))
                     {
-                        using (var file = File.Create(errorFeedbackFilename))
+                        using (File.Create(errorFeedbackFilename))
                         { }
                     }
                 }
