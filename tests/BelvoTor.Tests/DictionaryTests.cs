@@ -7,7 +7,7 @@ using Xunit;
 namespace BelvoTor.Tests
 {
     /// <summary>
-    /// Job 10: the strict dictionaries through IBxDictionary, and BxDebugValueTrace.
+    /// The strict dictionaries through IBxDictionary, and BxDebugValueTrace.
     /// </summary>
     public class DictionaryTests
     {

@@ -11,7 +11,7 @@ using Xunit;
 namespace BelvoTor.Tests
 {
     /// <summary>
-    /// Job 11 (without SendData): the feedback XML from the cached data and the added modules.
+    /// The feedback XML, without SendData, from the cached data and the added modules.
     /// </summary>
     public class FeedbackTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace BelvoTor.Tests
 {
     /// <summary>
-    /// Job 7: the language dictionary file (first line the version, then key===Y/N===text).
+    /// The language dictionary file (first line the version, then key===Y/N===text).
     /// </summary>
     public class LanguageDictionaryTests
     {

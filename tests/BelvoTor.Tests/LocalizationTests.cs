@@ -6,7 +6,7 @@ using Xunit;
 namespace BelvoTor.Tests
 {
     /// <summary>
-    /// Job 5: month and day names come from TxLocalization.F (F.resx beside BelvoTor.dll). The
+    /// Month and day names come from TxLocalization.F (F.resx beside BelvoTor.dll). The
     /// tests run with LANG=en_US.UTF-8, so the UI culture is en-US and F.resx is read.
     /// </summary>
     public class LocalizationTests

@@ -12,7 +12,7 @@ using Xunit;
 namespace BelvoTor.Tests
 {
     /// <summary>
-    /// Job 8: logging through BxLoggingFacility.Me (which BxCoreUtility.Log* use) into files and
+    /// Logging through BxLoggingFacility.Me (which BxCoreUtility.Log* use) into files and
     /// Mono's local event log. Each test puts a new facility into Me and restores the old one.
     /// </summary>
     public class LoggingTests

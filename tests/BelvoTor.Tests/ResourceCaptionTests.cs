@@ -12,7 +12,7 @@ using Xunit;
 namespace BelvoTor.Tests
 {
     /// <summary>
-    /// Job 6: captions through BxResourceManagerSet and BxResourceManager, with the reports going
+    /// Captions through BxResourceManagerSet and BxResourceManager, with the reports going
     /// to the log text handler the caller hands in.
     /// </summary>
     public class ResourceCaptionTests

@@ -7,7 +7,7 @@ using Xunit;
 namespace BelvoTor.Tests
 {
     /// <summary>
-    /// Job 12: typed rows and tables, row objects, copying rows and row states.
+    /// Typed rows and tables, row objects, copying rows and row states.
     /// </summary>
     public class RowsAndTablesTests
     {

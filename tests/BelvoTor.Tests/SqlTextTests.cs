@@ -7,7 +7,7 @@ using Xunit;
 namespace BelvoTor.Tests
 {
     /// <summary>
-    /// Job 3: SQL text built from DataTable metadata. The library writes SQL Server-style generic
+    /// SQL text built from DataTable metadata. The library writes SQL Server-style generic
     /// SQL here; the HANA translation is tested elsewhere.
     /// </summary>
     public class SqlTextTests

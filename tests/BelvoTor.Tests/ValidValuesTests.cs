@@ -7,7 +7,7 @@ using Xunit;
 namespace BelvoTor.Tests
 {
     /// <summary>
-    /// Job 9: valid values (key/description lists for combo boxes) and BxYesNo.
+    /// Valid values (key/description lists for combo boxes) and BxYesNo.
     /// </summary>
     public class ValidValuesTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace BelvoTor.Tests
 {
     /// <summary>
-    /// Job 4: values parsed from text, formatted back and quoted for SQL.
+    /// Values parsed from text, formatted back and quoted for SQL.
     /// </summary>
     public class ValuesTests
     {
@@ -65,7 +65,7 @@ namespace BelvoTor.Tests
         [Fact]
         public void NullSentinelsBecomeSqlNullOrEmptyText()
         {
-            // Issue 7: a short goes through ShortToSQLString, so its sentinel is NULL.
+            // A short goes through ShortToSQLString, so its sentinel is NULL.
             Assert.Equal("NULL", BxCoreUtility.ToSQLString(BxCoreUtility.NULL_Short));
             Assert.Equal("1430", BxCoreUtility.ToSQLString((short)1430));
             Assert.Equal("NULL", BxCoreUtility.ToSQLString(BxCoreUtility.NULL_Int));
