@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Windows.Forms;
 
 using Antlr.Runtime;
 using Stack = System.Collections.Generic.Stack<object>;

@@ -1,11 +1,5 @@
 #pragma warning disable 168, 219
 #pragma warning disable 162
-
-#pragma warning disable 219
-
-#pragma warning disable 0162
-
-#pragma warning disable 0219
 using System;
 using System.Collections;
 using System.Diagnostics;

@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-
 namespace BelvoTor.Feedback.Model
 {
     internal class User
